@@ -7,6 +7,7 @@ using System.Security.AccessControl;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using static Installer.Installer;
 
 namespace Installer
 {

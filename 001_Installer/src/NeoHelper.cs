@@ -6,6 +6,7 @@ using System.Threading;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using System.Runtime.InteropServices.ComTypes;
+using static Installer.Installer;
 
 namespace Installer
 {

@@ -40,17 +40,12 @@ namespace melteto.welvilio.csprotocol {
     /// <summary>
     /// strings are used for representing a date time stamp for display into UI
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int DupInstallDisplayTimeLocalRfc3339FieldNumber = 1;
     private string dupInstallDisplayTimeLocalRfc3339_ = "";
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int BaseAgentMajorVersionFieldNumber = 2;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int BaseAgentMaintenanceVersionFieldNumber = 3;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int BaseAgentFullVersionFieldNumber = 4;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int BaseAgentStatusFieldNumber = 5;
     private string baseAgentMajorVersion_ = "";
     private string baseAgentMaintenanceVersion_ = "";
@@ -348,31 +343,22 @@ namespace melteto.welvilio.csprotocol {
       get { return Descriptor; }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringMajorVersionFieldNumber = 1;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringMaintenanceVersionFieldNumber = 2;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringFullVersionFieldNumber = 3;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringPolicyNameFieldNumber = 4;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringPolicyIdFieldNumber = 5;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringPolicyVersionFieldNumber = 6;
     private uint activityMonitoringPolicyVersion_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringFeatureStatusFieldNumber = 7;
     /// <summary>
     /// strings are used for representing a date time stamp for display into UI
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringPolicyDeployTimeLocalRfc3339FieldNumber = 8;
     /// <summary>
     /// Property for showing the list of users with privacy permissions granted.
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringMacPrivacyPermissionsFieldNumber = 9;
     private string activityMonitoringMajorVersion_ = "";
     private string activityMonitoringMaintenanceVersion_ = "";
@@ -380,7 +366,6 @@ namespace melteto.welvilio.csprotocol {
     private string activityMonitoringPolicyName_ = "";
     private string activityMonitoringPolicyId_ = "";
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public const int ActivityMonitoringLicenseStatusFieldNumber = 10;
     private ObjectStatus activityMonitoringFeatureStatus_ = ObjectStatus.StatusUndefined;
     private string activityMonitoringPolicyDeployTimeLocalRfc3339_ = "";
