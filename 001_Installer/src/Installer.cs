@@ -87,12 +87,19 @@ namespace Installer
         static uint Uninstall()
         {
             MsInstall.SetUninstallPurpose(false);
-            bool success = NeoHelper.UninstallNeoMSI();
-            success &= ServiceHelper.DeleteServices(ServiceHelper.DLPServices);
-            if (DriverHelper.DriverRunning(DriverHelper.NepCfg.DriverName))
-                success &= ServiceHelper.UnloadNEPDriver() == 0;
-            success &= DriverHelper.StopDrivers(DriverHelper.DLPDrivers);
-            success &= DriverHelper.UninstallDrivers(DriverHelper.DLPDrivers);
+            // As in NeoHelper, each step runs only if every earlier one succeeded, and the product
+            // is removed only once the agent's services and drivers are gone.
+            bool success = NeoHelper.UninstallNeoMSI()
+                && ServiceHelper.DeleteServices(ServiceHelper.DLPServices)
+                && (!DriverHelper.DriverRunning(DriverHelper.NepCfg.DriverName) || ServiceHelper.UnloadNEPDriver() == 0)
+                && DriverHelper.StopDrivers(DriverHelper.DLPDrivers)
+                && DriverHelper.UninstallDrivers(DriverHelper.DLPDrivers);
+            if (!success)
+            {
+                Log.Error("Failed to remove the agent's services and drivers");
+                MsInstall.CleanUninstallPurpose();
+                return ERROR_INSTALL_FAILURE;
+            }
 
             // 1641 and 3010 are successes that want a restart; 1605 means nothing was left to remove.
             uint result = MsInstall.Uninstall(NEO_PRODUCT_CODE, "");
@@ -106,7 +113,7 @@ namespace Installer
             if (result == 0)
                 result = MsInstall.CleanUpFPRegistry();
             MsInstall.DeleteRebootRegKeys(MsInstall.GetLoggedInUserSids());
-            return result != 0 ? result : success ? 0 : ERROR_INSTALL_FAILURE;
+            return result;
         }
     }
 }

@@ -2,12 +2,12 @@
 // program, copied under each name, acts as the one it is started as:
 //   sc.exe delete <name>   removes the service's key under HKLM\SYSTEM\CurrentControlSet\Services
 //   fltmc unload <name>    unloads a minifilter through FilterUnload (the Fltlib.dll stand-in)
-//   fpneostophdrv.exe      stops the agent's injection driver, fpeph, through the service manager
+//   fpneostophdrv.exe      stops the agent's injection driver, fpeph, setting its state where the
+//                          service manager stand-in keeps it (stubs/ServiceProcess)
 using System;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.ServiceProcess;
 using Microsoft.Win32;
 
 static class Program
@@ -16,6 +16,8 @@ static class Program
     const int ERROR_SERVICE_DOES_NOT_EXIST = 1060;
     const string ServicesPath = @"SYSTEM\CurrentControlSet\Services";
     const string InjectionDriver = "fpeph";
+    const int SERVICE_ACCEPT_STOP = 1;
+    const int SERVICE_STOPPED = 1;
 
     [DllImport("Fltlib.dll", CharSet = CharSet.Unicode)]
     static extern uint FilterUnload(string filterName);
@@ -61,18 +63,18 @@ static class Program
 
     static int StopInjectionDriver()
     {
-        var driver = new ServiceController(InjectionDriver);
-        try
+        using (RegistryKey driver = Registry.LocalMachine.OpenSubKey(ServicesPath + "\\" + InjectionDriver, true))
         {
-            if (driver.Status != ServiceControllerStatus.Stopped)
-                driver.Stop();
-            return 0;
-        }
-        catch (InvalidOperationException e)
-        {
-            Console.Error.WriteLine(e.Message);
             // A driver that is not installed needs no stop.
-            return Array.Exists(ServiceController.GetDevices(), d => d.ServiceName == InjectionDriver) ? 1 : 0;
+            if (driver == null)
+                return 0;
+            if (((int)driver.GetValue("ControlsAccepted", SERVICE_ACCEPT_STOP) & SERVICE_ACCEPT_STOP) == 0)
+            {
+                Console.Error.WriteLine("{0} does not accept a stop", InjectionDriver);
+                return 1;
+            }
+            driver.SetValue("Status", SERVICE_STOPPED, RegistryValueKind.DWord);
+            return 0;
         }
     }
 }
