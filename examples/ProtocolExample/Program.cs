@@ -1,8 +1,10 @@
 // Builds a few of the agent's protocol messages, writes each to bytes, reads it back and prints
-// what came back.
+// what came back; then sends two of them to the agent's ALPC port (the first argument, NeoAgent
+// when none is given) and prints the agent's reply.
 using System;
 using System.Linq;
 using Google.Protobuf;
+using melteto.welvilio.alpc_client;
 using melteto.welvilio.csprotocol;
 
 static class Program
@@ -15,7 +17,7 @@ static class Program
         return back;
     }
 
-    static void Main()
+    static void Main(string[] args)
     {
         // A condition as a peer sends it: this library keeps its fields as they came.
         var output = new System.IO.MemoryStream();
@@ -53,5 +55,20 @@ static class Program
         };
         DeviceStatus statusBack = RoundTrip(status, DeviceStatus.Parser);
         Console.WriteLine("  device {0}, installer returned {1}, diagnostics {2}", statusBack.StatusType, statusBack.InstallerReturnCode, statusBack.DiagnosticFileName);
+
+        string port = args.Length > 0 ? args[0] : "NeoAgent";
+        using (var client = new ALPCClient(port))
+        {
+            if (!client)
+            {
+                Console.WriteLine("No agent listens on port {0}", port);
+                return;
+            }
+            // The texts carry the messages' bytes as base64.
+            int sent = client.SendNoWait(1, 2, 10, Convert.ToBase64String(status.ToByteArray()));
+            string reply;
+            int answered = client.SendReceive(1, 2, 11, Convert.ToBase64String(rule.ToByteArray()), "event-1", out reply);
+            Console.WriteLine("ALPC port {0}: SendNoWait {1}, SendReceive {2}, reply: {3}", port, sent, answered, reply);
+        }
     }
 }
