@@ -108,7 +108,7 @@ namespace System.ServiceProcess
             while (Current() != desired)
             {
                 if (DateTime.UtcNow >= end)
-                    throw new TimeoutException(string.Format("Time out has expired and the operation has not been completed."));
+                    throw new TimeoutException("Time out has expired and the operation has not been completed.");
                 Threading.Thread.Sleep(250);
             }
         }

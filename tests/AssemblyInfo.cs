@@ -1,2 +1,0 @@
-// Tests that change process-wide state (environment, the working folder) run one at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
