@@ -47,7 +47,7 @@ namespace System.ServiceProcess
             get
             {
                 if (status == null)
-                    status = (ServiceControllerStatus)(int)Value("Status", (int)ServiceControllerStatus.Stopped);
+                    status = Current();
                 return status.Value;
             }
         }
@@ -120,22 +120,22 @@ namespace System.ServiceProcess
 
         object Value(string name, object missing)
         {
-            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(ServicesPath + "\\" + ServiceName))
-            {
-                if (key == null)
-                    throw new InvalidOperationException(string.Format("Service {0} was not found on computer '.'.", ServiceName));
+            using (RegistryKey key = Open(false))
                 return key.GetValue(name, missing);
-            }
         }
 
         void SetValue(string name, int value)
         {
-            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(ServicesPath + "\\" + ServiceName, true))
-            {
-                if (key == null)
-                    throw new InvalidOperationException(string.Format("Service {0} was not found on computer '.'.", ServiceName));
+            using (RegistryKey key = Open(true))
                 key.SetValue(name, value, RegistryValueKind.DWord);
-            }
+        }
+
+        RegistryKey Open(bool writable)
+        {
+            RegistryKey key = Registry.LocalMachine.OpenSubKey(ServicesPath + "\\" + ServiceName, writable);
+            if (key == null)
+                throw new InvalidOperationException(string.Format("Service {0} was not found on computer '.'.", ServiceName));
+            return key;
         }
     }
 }
