@@ -93,7 +93,10 @@ namespace Installer
                 && ServiceHelper.DeleteServices(ServiceHelper.DLPServices)
                 && (!DriverHelper.DriverRunning(DriverHelper.NepCfg.DriverName) || ServiceHelper.UnloadNEPDriver() == 0)
                 && DriverHelper.StopDrivers(DriverHelper.DLPDrivers)
-                && DriverHelper.UninstallDrivers(DriverHelper.DLPDrivers);
+                && DriverHelper.UninstallDrivers(DriverHelper.DLPDrivers)
+                && ServiceHelper.DeleteServices(ServiceHelper.NCServices)
+                && DriverHelper.StopDrivers(DriverHelper.NCDrivers)
+                && DriverHelper.UninstallDrivers(DriverHelper.NCDrivers);
             if (!success)
             {
                 Log.Error("Failed to remove the agent's services and drivers");

@@ -28,9 +28,8 @@ namespace Tests.Installer
             {
                 Assert.Equal(0, machine.Installer("/x"));
 
-                foreach (string key in new[] { "fpneoprotection", "fpneocommon", "wsdlp", "fpepflt", "fpeph", "fpepdci", "fpepdc", "nep", "qip" })
+                foreach (string key in new[] { "fpneoprotection", "fpneonetwork", "fpneocommon", "wsdlp", "fpepflt", "fpeph", "fpepdci", "fpepdc", "nep", "qip" })
                     Assert.False(machine.Exists(Services + key), key);
-                Assert.Equal("1", machine.Get(Services + "fpneonetwork", "Status"));
                 Assert.Empty(Directory.GetFiles(Path.Combine(machine.Windows, "fltmgr")));
                 Assert.Equal("partmgr|", machine.Get(DeviceClass, "LowerFilters"));
                 Assert.False(File.Exists(Path.Combine(machine.Root, "firefox", "defaults", "pref", "!melteto.js")));
