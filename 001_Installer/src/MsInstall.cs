@@ -206,7 +206,7 @@ namespace Installer
             Mutex Mutex = null;
             try
             {
-                Mutex = Mutex.OpenExisting("Global\\_MSIExecute", MutexRights.Synchronize);
+                Mutex = Mutex.OpenExisting("Global\\_MSIExecute", MutexRights.Synchronize | MutexRights.Modify);
                 // Waits up to 5 seconds for a running install to finish. A timeout counts as busy,
                 // so one busy attempt can cost 5 seconds here plus RETRY_INTERVAL.
                 isMutexFree = Mutex.WaitOne(5000, false);
@@ -781,6 +781,7 @@ namespace Installer
             if (!isWin64)
             {
                 keyName = "x86";
+                subPath = @"SOFTWARE\Microsoft\VisualStudio\14.0\VC\Runtimes\";
             }
             subPath += keyName; 
 

@@ -58,6 +58,18 @@ namespace Tests.Installer
         }
 
         [Fact]
+        public void AThirtyTwoBitSystemFindsItsRuntimeOutsideWow6432Node()
+        {
+            using (var machine = new Machine())
+            {
+                File.Delete(Path.Combine(machine.Registry, "LocalMachine", "software", "microsoft", "windows", "currentversion", "values.xml"));
+                machine.Set(@"HKLM\SOFTWARE\Microsoft\VisualStudio\14.0\VC\Runtimes\x86", "Version", "v14.0.24215.0");
+
+                Assert.Equal(0, machine.Installer(machine.Package(ProductCode)));
+            }
+        }
+
+        [Fact]
         public void AnInstallWaitsWhileAnotherOneRuns()
         {
             using (var machine = new Machine())
