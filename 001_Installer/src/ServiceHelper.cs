@@ -515,7 +515,14 @@ namespace Installer
                     case ServiceControllerStatus.StopPending:
                         {
                             // wait for svc to be stopped...
-                            svc.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(timeout));
+                            try
+                            {
+                                svc.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(timeout));
+                            }
+                            catch (System.ServiceProcess.TimeoutException texp)
+                            {
+                                Installer.Log.Warning("Timed out waiting for {0} service to stop. Error: {1}", serviceName, texp.Message);
+                            }
 
                             svc.Refresh();
                             if (svc.Status == ServiceControllerStatus.Stopped)

@@ -45,6 +45,20 @@ namespace Tests.Installer
         }
 
         [Fact]
+        public void AServiceLeftStopPendingIsRemovedFromTheRegistry()
+        {
+            using (var machine = Installed())
+            {
+                machine.Set(Services + "wsdlp", "Status", 3);
+
+                Assert.Equal(0, machine.Installer("/x"));
+
+                Assert.Contains("Timed out waiting for wsdlp service to stop", machine.Log);
+                Assert.False(machine.Exists(Services + "wsdlp"));
+            }
+        }
+
+        [Fact]
         public void UpgradeStopsTheServicesInstallsAndStartsThemAgain()
         {
             using (var machine = Installed())
