@@ -514,7 +514,7 @@ namespace Installer
                 Marshal.StructureToPtr(traceProperties, bufptr, false);
 
                 // A zero handle makes ControlTrace find the session by name.
-                uint status =  ControlTrace((ulong)0, wppSessionName, bufptr, EVENT_TRACE_CONTROL_STOP);
+                uint status =  ControlTrace(0, wppSessionName, bufptr, EVENT_TRACE_CONTROL_STOP);
                 // The buffer is freed right after the call, since only the returned status is used
                 // from here on.
                 Marshal.FreeHGlobal(bufptr);

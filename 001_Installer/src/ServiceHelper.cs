@@ -184,7 +184,7 @@ namespace Installer
         {
             // Same exact-name rule as GetService, so driver services are never reported as
             // existing.
-            bool svcExist = ServiceController.GetServices().ToList<ServiceController>().Any<ServiceController>((ServiceController s) => s.ServiceName == serviceName);
+            bool svcExist = ServiceController.GetServices().Any(s => s.ServiceName == serviceName);
             if (svcExist)
             {
                 Installer.Log.Info("Detected service {0} is installed", serviceName);
