@@ -203,13 +203,13 @@ namespace Installer
         private static bool isMsiMutexFree()
         {
             bool isMutexFree = false;
-            Mutex Mutex = null;
+            Mutex mutex = null;
             try
             {
-                Mutex = Mutex.OpenExisting("Global\\_MSIExecute", MutexRights.Synchronize | MutexRights.Modify);
+                mutex = Mutex.OpenExisting("Global\\_MSIExecute", MutexRights.Synchronize | MutexRights.Modify);
                 // Waits up to 5 seconds for a running install to finish. A timeout counts as busy,
                 // so one busy attempt can cost 5 seconds here plus RETRY_INTERVAL.
-                isMutexFree = Mutex.WaitOne(5000, false);
+                isMutexFree = mutex.WaitOne(5000, false);
             }
             catch (WaitHandleCannotBeOpenedException)
             {
@@ -232,9 +232,9 @@ namespace Installer
                 // Taking the mutex and releasing it at once only probes whether another install is
                 // running. A second install can still take it before the MSI call, so callers also
                 // retry on 1618 from that call.
-                if (Mutex != null && isMutexFree)
+                if (mutex != null && isMutexFree)
                 {
-                    Mutex.ReleaseMutex();
+                    mutex.ReleaseMutex();
                 }
             }
 
