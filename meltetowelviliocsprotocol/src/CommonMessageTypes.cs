@@ -544,9 +544,7 @@ namespace melteto.welvilio.csprotocol {
       if (other.NumberOfDays != 0) {
         NumberOfDays = other.NumberOfDays;
       }
-      // A key that already exists here makes MapField.Add throw ArgumentException. Keys added
-      // before it stay added, and the flags below are not merged.
-      activitiesBaseline_.Add(other.activitiesBaseline_);
+      activitiesBaseline_.MergeFrom(other.activitiesBaseline_);
       if (other.DefaultBaseline != false) {
         DefaultBaseline = other.DefaultBaseline;
       }

@@ -62,6 +62,21 @@ namespace Tests.Protocol
         }
 
         [Fact]
+        public void MergingAMapReplacesASharedKeyAsReadingItsBytesDoes()
+        {
+            var target = new UEBABaseline { ActivitiesBaseline = { { "usb", new UEBAActivityBaseline { AverageFilesNumber = 1 } } } };
+            var other = new UEBABaseline { DefaultBaseline = true, ActivitiesBaseline = { { "usb", new UEBAActivityBaseline { AverageFilesNumber = 3 } } } };
+            UEBABaseline fromBytes = target.Clone();
+            fromBytes.MergeFrom(other.ToByteArray());
+
+            target.MergeFrom(other);
+
+            Assert.Equal(fromBytes, target);
+            Assert.Equal(3, target.ActivitiesBaseline["usb"].AverageFilesNumber);
+            Assert.True(target.DefaultBaseline);
+        }
+
+        [Fact]
         public void FieldsAClassDoesNotDeclareAreKept()
         {
             byte[] bytes = new PolicyRuleInfo { RuleId = "rule-7" }.ToByteArray().Concat(Field(999, "from a newer peer")).ToArray();
