@@ -133,7 +133,7 @@ namespace Installer
         /// FilterUnload returns an HRESULT, so success is 0 and this code is compared as an
         /// unsigned 32-bit value.
         /// </summary>
-        public const uint ERROR_FLT_DO_NOT_DETACH = 0x801F000B;
+        public const uint ERROR_FLT_DO_NOT_DETACH = 0x801F0010;
         public const uint ERROR_WMI_INSTANCE_NOT_FOUND = 4201;
 
         private static UInt64 GetSessionHandle(string sessionName)

@@ -5,7 +5,7 @@
 #include "winstate.h"
 #include <unistd.h>
 
-#define ERROR_FLT_DO_NOT_DETACH 0x801F000Bu
+#define ERROR_FLT_DO_NOT_DETACH 0x801F0010u
 #define ERROR_FLT_FILTER_NOT_FOUND 0x801F0013u
 #define ERROR_INVALID_PARAMETER 0x80070057u
 
