@@ -596,11 +596,10 @@ namespace Installer
         {
             bool unload = false;
 
-            // A filter that isn't running counts as not unloaded, which makes StopNeoDrivers stop
-            // at this step.
+            // A filter that isn't running counts as unloaded, so a repeated uninstall doesn't fail here.
             if(!DriverHelper.DriverRunning(name))
             {
-                return unload;
+                return true;
             }
 
             if (!PrivilegeHelper.GetPrivilege("SeLoadDriverPrivilege"))

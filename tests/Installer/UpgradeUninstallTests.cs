@@ -96,6 +96,20 @@ namespace Tests.Installer
         }
 
         [Fact]
+        public void AMinifilterThatIsNotRunningCountsAsUnloaded()
+        {
+            using (var machine = Installed())
+            {
+                machine.Set(Services + "fpepflt", "Status", 1);
+                File.Delete(Path.Combine(machine.Windows, "fltmgr", "fpepflt"));
+
+                Assert.Equal(0, machine.Installer("/x"));
+
+                Assert.False(machine.Exists(Services + "fpepflt"));
+            }
+        }
+
+        [Fact]
         public void AFilterThatWillNotDetachStopsTheUninstall()
         {
             using (var machine = Installed())
