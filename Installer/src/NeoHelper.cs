@@ -577,12 +577,11 @@ namespace Installer
                         string[] entries = RegistryHelper.ReadHKLMRegistryValueAsStrArray(classesPath + name, key);
                         for (int i = 0; i < entries.Length; i++)
                         {
-                            // The match is exact and case-sensitive. The entry is blanked rather
-                            // than removed, so the array keeps its length, and the value is
-                            // written back after each match.
+                            // The match is exact and case-sensitive. The list is written back
+                            // without the fpepdc entry, since an empty string ends a multi-string.
                             if (entries[i] == "fpepdc")
                             {
-                                entries[i] = "";
+                                entries = Array.FindAll(entries, entry => entry != "fpepdc");
                                 RegistryHelper.SetHKLMRegistryValue(classesPath + name, key, entries, RegistryValueKind.MultiString);
                             }
                         }

@@ -26,12 +26,14 @@ namespace Tests.Installer
         {
             using (var machine = Installed())
             {
+                machine.Set(DeviceClass, "LowerFilters", new[] { "fpepdc", "partmgr" });
+
                 Assert.Equal(0, machine.Installer("/x"));
 
                 foreach (string key in new[] { "fpneoprotection", "fpneonetwork", "fpneocommon", "wsdlp", "fpepflt", "fpeph", "fpepdci", "fpepdc", "nep", "qip" })
                     Assert.False(machine.Exists(Services + key), key);
                 Assert.Empty(Directory.GetFiles(Path.Combine(machine.Windows, "fltmgr")));
-                Assert.Equal("partmgr|", machine.Get(DeviceClass, "LowerFilters"));
+                Assert.Equal("partmgr", machine.Get(DeviceClass, "LowerFilters"));
                 Assert.False(File.Exists(Path.Combine(machine.Root, "firefox", "defaults", "pref", "!melteto.js")));
                 Assert.False(machine.Exists(@"HKLM\SOFTWARE\Melteto"));
                 Assert.False(machine.Exists(@"HKU\" + LoggedIn + @"\SOFTWARE\Melteto\Neo"));
