@@ -558,7 +558,7 @@ namespace Installer
                 // Throws if Vers is not a dotted version. The values written above stay in the
                 // registry, and the HResult is returned.
                 Version v = new Version(Vers);
-                RegK.SetValue("Version", v.GetHashCode());
+                RegK.SetValue("Version", v.Major << 24 | v.Minor << 16 | v.Build);
                 RegK.SetValue("VersionMajor", v.Major);
                 RegK.SetValue("VersionMinor", v.Minor);
                 RegK.SetValue("UninstallString", Path + Installer.SelfName + " /x");
@@ -578,7 +578,7 @@ namespace Installer
         /// <summary>
         /// Uses the 64-bit view regardless of process bitness. If the EP key does not exist,
         /// OpenSubKey returns null and the write fails into the generic handler. The key is not
-        /// created, and the session ID is only logged.
+        /// created.
         /// </summary>
         public static void SetUninstallPurpose(bool isUpgrade)
         {
@@ -596,6 +596,8 @@ namespace Installer
                         keyName = "UNINSTALL_TYPE";
 
                         regKey2.SetValue(keyName, val);
+                        keyName = "UNINSTALL_SESSION_ID";
+                        regKey2.SetValue(keyName, sesssionID);
                     }
                 }
             }

@@ -22,6 +22,7 @@ namespace Tests.Installer
                 Assert.Equal(0, machine.Installer(machine.Package(ProductCode), "TENANT=acme"));
 
                 Assert.Equal("25.03.0.172", machine.Get(SetupKey, "DisplayVersion"));
+                Assert.Equal((0x19030000).ToString(), machine.Get(SetupKey, "Version"));
                 Assert.Equal(Path.Combine(Machine.Bin, "Installer.exe") + " /x", machine.Get(SetupKey, "UninstallString"));
                 Assert.NotNull(machine.Get(@"HKU\s-1-5-21-1001\SOFTWARE\Melteto\Neo\EP", "InstallReboot"));
                 Assert.Contains("CommandLine=TENANT=acme", File.ReadAllText(Path.Combine(machine.Windows, "Installer", ProductCode)));

@@ -79,6 +79,7 @@ namespace Tests.Installer
                 Assert.Null(machine.Get(EP, "UNINSTALL_TYPE"));
                 Assert.Equal("25.03.0.172", machine.Get(SetupKey, "DisplayVersion"));
                 Assert.Contains("Setting uninstallation type in registry. type: UPGRADE", machine.Log);
+                Assert.DoesNotContain("UNINSTALL_SESSION_ID from registry: No value exists", machine.Log);
             }
         }
 
