@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using melteto.welvilio.version;
 
 namespace Installer
@@ -38,7 +39,7 @@ namespace Installer
             if (MsInstall.SetLogFile(Path.Combine(Path.GetTempPath(), "FPNeoInstallerMsi.log")) != 0)
                 Log.Warning("Failed to enable the MSI log");
 
-            uint result = args[0].Equals("/x", StringComparison.OrdinalIgnoreCase) ? Uninstall() : Install(args[0], string.Join(" ", args.Skip(1)));
+            uint result = args[0].Equals("/x", StringComparison.OrdinalIgnoreCase) ? Uninstall() : Install(args[0], string.Join(" ", args.Skip(1).Select(a => Regex.Replace(a, "^([^=]+)=(.* .*)$", "$1=\"$2\""))));
             Log.Info("Installer finished: {0}", ConstCode.ToString(result));
             return (int)result;
         }

@@ -19,13 +19,13 @@ namespace Tests.Installer
                 machine.Set(@"HKLM\SOFTWARE\Microsoft\Windows\CurrentVersion\Authentication\LogonUI\SessionData\1", "LoggedOnUserSID", "s-1-5-21-1001");
                 machine.Set(@"HKU\s-1-5-21-1001\Volatile Environment", "USERNAME", "alice");
 
-                Assert.Equal(0, machine.Installer(machine.Package(ProductCode), "TENANT=acme"));
+                Assert.Equal(0, machine.Installer(machine.Package(ProductCode), @"INSTALLDIR=C:\Program Files\Neo", "TENANT=acme"));
 
                 Assert.Equal("25.03.0.172", machine.Get(SetupKey, "DisplayVersion"));
                 Assert.Equal((0x19030000).ToString(), machine.Get(SetupKey, "Version"));
                 Assert.Equal(Path.Combine(Machine.Bin, "Installer.exe") + " /x", machine.Get(SetupKey, "UninstallString"));
                 Assert.NotNull(machine.Get(@"HKU\s-1-5-21-1001\SOFTWARE\Melteto\Neo\EP", "InstallReboot"));
-                Assert.Contains("CommandLine=TENANT=acme", File.ReadAllText(Path.Combine(machine.Windows, "Installer", ProductCode)));
+                Assert.Contains("CommandLine=INSTALLDIR=\"C:\\Program Files\\Neo\" TENANT=acme\n", File.ReadAllText(Path.Combine(machine.Windows, "Installer", ProductCode)));
                 Assert.StartsWith("\uFEFFInstaller INFO", machine.Log);
                 Assert.Contains("MSI installation was successful: ERROR_SUCCESS (0)", machine.Log);
                 Assert.Contains("Installation completed successfully", machine.MsiLog);
